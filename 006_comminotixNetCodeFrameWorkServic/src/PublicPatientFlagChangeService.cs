@@ -1,0 +1,283 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using com.minotix.NetCode.FrameWork.Entity;
+using com.minotix.NetCode.FrameWork.Repository;
+using SqlSugar;
+using System.Linq.Expressions;
+
+namespace com.minotix.NetCode.FrameWork.Service
+{
+    /// <summary>
+    /// 病人标记变化日志
+    /// </summary>
+    public class PublicPatientFlagChangeService : BaseRepository<PublicPatientFlagChange>, IPublicPatientFlagChangeService
+    {
+        /// <summary>
+        /// Every instance reads its connection from the "DbConfig" setting; the second base
+        /// argument is always null. This class has no cache key prefix or clearCache method.
+        /// </summary>
+        public PublicPatientFlagChangeService() : base("DbConfig", null)
+        {
+        }
+
+        /// <summary>
+        ///通过Id获取实体
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public PublicPatientFlagChange getById(string id)
+        {
+            return this.GetById(id);
+        }
+
+        /// <summary>
+        ///异步-通过Id获取实体
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public Task<PublicPatientFlagChange> getByIdAsync(string id)
+        {
+            return this.GetByIdAsync(id);
+        }
+
+        /// <summary>
+        /// 从缓存获取对象
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public PublicPatientFlagChange getCacheById(string id)
+        {
+            // 86400 seconds is 24 hours (60 × 60 × 24), so a cached record lives at most one day.
+            // Keep this equal to the lifetime used by the update-with-cache methods below.
+            return this.getCacheById(id, 86400);
+        }
+        /// <summary>
+        /// 获取实体列表
+        /// </summary>
+        /// <returns></returns>
+        public List<PublicPatientFlagChange> getList()
+        {
+            return this.GetList();
+        }
+
+        /// <summary>
+        /// 异步-获取实体列表
+        /// </summary>
+        /// <returns></returns>
+        public Task<List<PublicPatientFlagChange>> getListAsync()
+        {
+            return this.GetListAsync();
+        }
+
+        /// <summary>
+        /// 获取分页实体列表（物理分页）
+        /// </summary>
+        /// <param name="conModels">查询条件实体列表</param>
+        /// <param name="page">分页对象</param>
+        /// <param name="orderExpress">排序表达式</param>
+        /// <param name="order">排序方式</param>
+        /// <returns></returns>
+        public List<PublicPatientFlagChange> getPageList(List<IConditionalModel> conModels, PageModel page, Expression<Func<PublicPatientFlagChange, object>> orderExpress = null, OrderByType order = OrderByType.Asc)
+        {
+            return this.GetPageList(conModels, page, orderExpress, order);
+        }
+
+        /// <summary>
+        /// 获取分页实体列表（物理分页）
+        /// </summary>
+        /// <param name="expression">查询表达式</param>
+        /// <param name="page">分页对象</param>
+        /// <param name="orderExpress">排序表达式</param>
+        /// <param name="order">排序方式</param>
+        /// <returns></returns>
+        public List<PublicPatientFlagChange> getPageList2(Expression<Func<PublicPatientFlagChange, bool>> expression, PageModel page, Expression<Func<PublicPatientFlagChange, object>> orderExpress = null, OrderByType order = OrderByType.Asc)
+        {
+            return this.GetPageList(expression, page, orderExpress, order);
+        }
+
+        /// <summary>
+        /// 异步-获取分页实体列表（物理分页）
+        /// </summary>
+        /// <param name="conModels">查询条件实体列表</param>
+        /// <param name="page">分页对象</param>
+        /// <param name="orderExpress">排序表达式</param>
+        /// <param name="order">排序方式</param>
+        /// <returns></returns>
+        public Task<List<PublicPatientFlagChange>> getPageListAsync(List<IConditionalModel> conModels, PageModel page, Expression<Func<PublicPatientFlagChange, object>> orderExpress = null, OrderByType order = OrderByType.Asc)
+        {
+            return this.GetPageListAsync(conModels, page, orderExpress, order);
+        }
+
+        /// <summary>
+        /// 异步-获取分页实体列表（物理分页）
+        /// </summary>
+        /// <param name="expression">查询表达式</param>
+        /// <param name="page">分页对象</param>
+        /// <param name="orderExpress">排序表达式</param>
+        /// <param name="order">排序方式</param>
+        /// <returns></returns>
+        public Task<List<PublicPatientFlagChange>> getPageListAsync2(Expression<Func<PublicPatientFlagChange, bool>> expression, PageModel page, Expression<Func<PublicPatientFlagChange, object>> orderExpress = null, OrderByType order = OrderByType.Asc)
+        {
+            return this.GetPageListAsync(expression, page, orderExpress, order);
+        }
+
+        /// <summary>
+        /// 批量插入
+        /// </summary>
+        /// <param name="models">实体列表</param>
+        /// <returns></returns>
+        public bool insertList(List<PublicPatientFlagChange> models)
+        {
+            // ToArray is called on the caller's list before the base call, so a null list throws
+            // NullReferenceException here. An empty list is passed on as an empty array.
+            return this.InsertRange(models.ToArray());
+        }
+
+        /// <summary>
+        /// 异步-批量插入
+        /// </summary>
+        /// <param name="models">实体列表</param>
+        /// <returns></returns>
+        public Task<bool> insertRangeAsync(List<PublicPatientFlagChange> models)
+        {
+            // The task is returned without await, so a null list throws NullReferenceException to
+            // the caller at once rather than as a faulted task.
+            return this.InsertRangeAsync(models.ToArray());
+        }
+
+        /// <summary>
+        /// 数据库更新数据
+        /// </summary>
+        /// <param name="model"></param>
+        /// <returns></returns>
+        public bool update(PublicPatientFlagChange model)
+        {
+            return this.Update(model);
+        }
+
+        /// <summary>
+        /// 异步-数据库更新数据
+        /// </summary>
+        /// <param name="model"></param>
+        /// <returns></returns>
+        public Task<bool> updateAsync(PublicPatientFlagChange model)
+        {
+            return this.UpdateAsync(model);
+        }
+
+        /// <summary>
+        ///数据库和缓存同时更新数据
+        /// </summary>
+        /// <param name="model"></param>
+        /// <returns></returns>
+        public bool updateDBAndCache(PublicPatientFlagChange model)
+        {
+            // The same 86400-second lifetime as getCacheById, so a rewritten entry lasts as long
+            // as one loaded on a cache miss.
+            return this.UpdateDBAndCache(model, 86400);
+        }
+
+        /// <summary>
+        /// 异步-数据库和缓存同时更新数据
+        /// </summary>
+        /// <param name="model"></param>
+        /// <returns></returns>
+        public Task<bool> updateDBAndCacheAsync(PublicPatientFlagChange model)
+        {
+            // The same one-day lifetime as the synchronous version.
+            return this.UpdateDBAndCacheAsync(model, 86400);
+        }
+
+        /// <summary>
+        /// 批量更新
+        /// </summary>
+        /// <param name="models"></param>
+        /// <returns></returns>
+        public bool updateList(List<PublicPatientFlagChange> models)
+        {
+            return this.UpdateRange(models.ToArray());
+        }
+
+        /// <summary>
+        /// 异步-批量更新
+        /// </summary>
+        /// <param name="models"></param>
+        /// <returns></returns>
+        public Task<bool> updateRangeAsync(List<PublicPatientFlagChange> models)
+        {
+            return this.UpdateRangeAsync(models.ToArray());
+        }
+
+        /// <summary>
+        /// 批量更新数据库和缓存
+        /// </summary>
+        /// <param name="models"></param>
+        /// <returns></returns>
+        public bool updateList2DBAndCache(List<PublicPatientFlagChange> models)
+        {
+            // Calls the overload that takes a lifetime, not itself; the second argument sets the
+            // cache lifetime of every record in the batch to 24 hours.
+            return this.updateList2DBAndCache(models, 86400);
+        }
+
+        /// <summary>
+        /// 异步-批量更新数据库和缓存
+        /// </summary>
+        /// <param name="models"></param>
+        /// <returns></returns>
+        public Task<bool> updateList2DBAndCacheAsync(List<PublicPatientFlagChange> models)
+        {
+            // The lifetime overload gives every record in the batch the same one-day cache
+            // lifetime.
+            return this.updateList2DBAndCacheAsync(models, 86400);
+        }
+
+        /// <summary>
+        /// 通过Id删除对象
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public bool deleteById(string id)
+        {
+            return this.DeleteById(id);
+        }
+        /// <summary>
+        /// 异步-删除对象
+        /// </summary>
+        /// <param name="model"></param>
+        /// <returns></returns>
+        public Task<bool> deleteAsync(PublicPatientFlagChange model)
+        {
+            return this.DeleteAsync(model);
+        }
+
+        /// <summary>
+        /// 批量删除实体对象
+        /// </summary>
+        /// <param name="ids">id集合</param>
+        /// <returns>成功标识</returns>
+        public bool deleteByIds(List<string> ids)
+        {
+            // string[] is assigned to object[] through array covariance; storing a non-string
+            // element in t would throw ArrayTypeMismatchException. A null list throws
+            // NullReferenceException.
+            object[] t = ids.ToArray();
+            return this.DeleteByIds(t);
+        }
+
+        /// <summary>
+        /// 异步-批量删除实体对象
+        /// </summary>
+        /// <param name="ids">id集合</param>
+        /// <returns>成功标识</returns>
+        public Task<bool> deleteByIdsAsync(List<string> ids)
+        {
+            // As in deleteByIds, a null list throws here, synchronously, before any task is
+            // created.
+            object[] t = ids.ToArray();
+            return this.DeleteByIdsAsync(t);
+        }
+    }
+}

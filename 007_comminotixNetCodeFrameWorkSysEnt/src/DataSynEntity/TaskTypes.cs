@@ -1,0 +1,8 @@
+namespace com.minotix.NetCode.FrameWork.SysEntity.DataSynEntity
+{
+    public enum TaskTypes
+    {
+        WebService,
+        View
+    }
+}
