@@ -23,6 +23,7 @@ namespace com.minotix.NetCode.EMR.API.Controllers
         public HospitalDrughistoryService hospitalDrughistoryService { get; set; }
         public TbPatientinfoService tbPatientinfoService { get; set; }
         public FrameWork.SysService.SysUserService sysUserService { get; set; }
+        public FrameWork.SysService.SysTableRuleService sysTableRuleService { get; set; }
 
         public HospitalController(ILogger<HospitalController> logger)
         {
@@ -390,7 +391,7 @@ namespace com.minotix.NetCode.EMR.API.Controllers
             //验证创建人
             string curUserId = Common.getCurUserId(this.HttpContext);
             string curUserName = Common.getCurUserName(this.HttpContext);
-            HospitalDrughistory storedDrughistory = hospitalDrughistoryService.getCacheById(model.Id);
+            HospitalDrughistory storedDrughistory = hospitalDrughistoryService.getCacheById(model.HospitalDrughistoryId);
             if (storedDrughistory == null || false == curUserId.Equals(storedDrughistory.CreateUserId))
             {
                 returnEntity.ResultCode = "000002";

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using com.minotix.NetCode.FrameWork.SysEntity;
 using com.minotix.NetCode.FrameWork.Repository;
+using com.minotix.NetCode.FrameWork.Service;
 using SqlSugar;
 using System.Threading.Tasks;
 

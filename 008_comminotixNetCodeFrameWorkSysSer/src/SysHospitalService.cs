@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using com.minotix.NetCode.FrameWork.Cache;
 using com.minotix.NetCode.FrameWork.Repository;
+using com.minotix.NetCode.FrameWork.Service;
 using com.minotix.NetCode.FrameWork.SysEntity;
 using SqlSugar;
 using System.Threading.Tasks;

@@ -7,6 +7,7 @@ using System.Linq.Expressions;
 using SqlSugar;
 
 using com.minotix.NetCode.FrameWork.Repository;
+using com.minotix.NetCode.FrameWork.Service;
 using com.minotix.NetCode.FrameWork.SysEntity;
 using com.minotix.NetCode.FrameWork.Cache;
 using com.minotix.NetCode.FrameWork.Utils;

@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using com.minotix.NetCode.FrameWork.SysEntity;
 using com.minotix.NetCode.FrameWork.Repository;
+using com.minotix.NetCode.FrameWork.Service;
 using SqlSugar;
 
 

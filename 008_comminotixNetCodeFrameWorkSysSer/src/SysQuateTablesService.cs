@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using com.minotix.NetCode.FrameWork.Entity;
 using com.minotix.NetCode.FrameWork.Repository;
+using com.minotix.NetCode.FrameWork.Service;
 using SqlSugar;
 using com.minotix.NetCode.FrameWork.Cache;
 

@@ -10,7 +10,6 @@ using com.minotix.NetCode.FrameWork.Cache;
 using com.minotix.NetCode.FrameWork.Repository;
 using com.minotix.NetCode.FrameWork.SysEntity;
 using com.minotix.NetCode.FrameWork.Utils;
-using com.minotix.NetCode.FrameWork.Utils.Helper.Int;
 
 namespace com.minotix.NetCode.FrameWork.SysService
 {

@@ -5,6 +5,7 @@ namespace com.minotix.NetCode.FrameWork.SysService
     using System.Linq.Expressions;
     using System.Threading.Tasks;
     using com.minotix.NetCode.FrameWork.Repository;
+    using com.minotix.NetCode.FrameWork.Service;
     using SqlSugar;
 
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using com.minotix.NetCode.FrameWork.Repository;
+using com.minotix.NetCode.FrameWork.Service;
 using com.minotix.NetCode.FrameWork.SysEntity;
 using com.minotix.NetCode.FrameWork.Utils;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using com.minotix.NetCode.FrameWork.Repository;
+using com.minotix.NetCode.FrameWork.Service;
 using com.minotix.NetCode.FrameWork.SysEntity;
 
 namespace com.minotix.NetCode.FrameWork.SysService

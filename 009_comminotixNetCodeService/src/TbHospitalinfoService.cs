@@ -1,6 +1,4 @@
-using com.minotix.NetCode.EMR.Common.Token;
 using com.minotix.NetCode.EMR.Model.View;
-using com.minotix.NetCode.FrameWork.Cache.IService;
 using com.minotix.NetCode.FrameWork.Repository;
 using com.minotix.NetCode.IService;
 using com.minotix.NetCode.Model.Entity;

@@ -1,14 +1,9 @@
-using com.minotix.NetCode.EMR.Model.Common;
-using com.minotix.NetCode.EMR.Model.TableConstName;
 using com.minotix.NetCode.EMR.Model.View;
-using com.minotix.NetCode.EMR.Model.View.SqlView;
 using com.minotix.NetCode.FrameWork.Cache;
 using com.minotix.NetCode.FrameWork.Repository;
 using com.minotix.NetCode.FrameWork.Service;
 using com.minotix.NetCode.IService;
 using com.minotix.NetCode.Model.Entity;
-using com.minotix.NetCode.Model.View;
-using com.minotix.NetCode.Model.VM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,7 +11,6 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using System.Text.Json;
 using SqlSugar;
-using com.minotix.NetCode.Common;
 namespace com.minotix.NetCode.Service
 {
     public class TbOutpatientinfoService : BaseRepository<TbOutpatientinfo>, ITbOutpatientinfoService, IServiceBase<TbOutpatientinfo>
