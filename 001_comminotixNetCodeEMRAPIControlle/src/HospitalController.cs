@@ -401,7 +401,7 @@ namespace com.minotix.NetCode.EMR.API.Controllers
             model.CreateUserId = storedDrughistory.CreateUserId;
             model.CreateUserName = storedDrughistory.CreateUserName;
             Common.autoFillUpdateUserInfo(model, this.HttpContext);
-            var result = hospitalDrughistoryService.Update(model);
+            var result = hospitalDrughistoryService.updateDBAndCache(model);
             returnEntity.Result = result;
             return returnEntity;
         }
@@ -437,7 +437,7 @@ namespace com.minotix.NetCode.EMR.API.Controllers
                 return returnEntity;
             }
             Common.autoFillUpdateUserInfo(oldhospitalDrughistory, this.HttpContext);
-            var result = hospitalDrughistoryService.Update(oldhospitalDrughistory);
+            var result = hospitalDrughistoryService.updateDBAndCache(oldhospitalDrughistory);
             returnEntity.Result = result;
 
             //修复对应的医院评价数量
@@ -488,7 +488,7 @@ namespace com.minotix.NetCode.EMR.API.Controllers
             oldhospitalDrughistory.RaterId = raterId;
             oldhospitalDrughistory.RaterTime = DateTime.Now;
             Common.autoFillUpdateUserInfo(oldhospitalDrughistory, this.HttpContext);
-            var result = hospitalDrughistoryService.Update(oldhospitalDrughistory);
+            var result = hospitalDrughistoryService.updateDBAndCache(oldhospitalDrughistory);
             returnEntity.Result = result;
             return returnEntity;
         }
@@ -530,7 +530,7 @@ namespace com.minotix.NetCode.EMR.API.Controllers
             var returnEntity = new ResponeMsg();
 
             //获取对应的表的验证规则
-            var rules = sysTableRuleService.GetList(x => x.TableName.Equals(tableName));
+            var rules = sysTableRuleService.GetList(x => x.TableName.Equals("HospitalDrughistory"));
             //验证模型实体
             var validatorResultValue = Common.ValidatorModel(model, rules);
             if (false == string.IsNullOrEmpty(validatorResultValue))

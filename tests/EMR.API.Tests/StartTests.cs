@@ -10,11 +10,11 @@ namespace EMR.API.Tests
     /// <summary>
     /// The started program: Swagger lists the controller's actions, and a call without a session is refused.
     /// </summary>
-    public class StartTests : IClassFixture<WebApplicationFactory<Program>>
+    public class StartTests : IClassFixture<ApiFactory>
     {
         private readonly HttpClient client;
 
-        public StartTests(WebApplicationFactory<Program> factory)
+        public StartTests(ApiFactory factory)
         {
             client = factory.CreateClient();
         }
