@@ -18,7 +18,7 @@ namespace com.minotix.NetCode.FrameWork.Service
         /// <summary>
         /// 缓存键
         /// </summary>
-        private string key = "ThridCourse";
+        private string key = "ThirdCourse";
 
         /// <summary>
         /// 构造函数
