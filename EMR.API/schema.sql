@@ -2558,3 +2558,7 @@ CREATE TABLE IF NOT EXISTS SYS_QUATE_TABLES (
     CONDITION varchar,
     TableConfig varchar
 );
+
+-- Oracle目录视图user_tab_comments的替身(表名,类型,注释):CodeHelper读表注释用;SQLite没有注释,注释取表名
+CREATE VIEW IF NOT EXISTS user_tab_comments AS
+SELECT name AS TABLE_NAME, upper(type) AS TABLE_TYPE, name AS COMMENTS FROM sqlite_master WHERE type IN ('table', 'view');
