@@ -192,7 +192,8 @@ namespace EMR.API.Tests
             {
                 new SysTableRule { Id = "r1" + tag, TableName = "HospitalDrughistory", FieldName = "TreatmentPlan", Rule = "require", TipMsg = "plan" + tag },
                 new SysTableRule { Id = "r2" + tag, TableName = "TbPatientinfo", FieldName = "Telecom", Rule = "tel", TipMsg = "tel" + tag },
-                new SysTableRule { Id = "r3" + tag, TableName = "TbHospitalinfo", FieldName = "InHospitalNo", Rule = "union", KeyField = "HospitalId", DelField = "IsDel", TipMsg = "no" + tag }
+                new SysTableRule { Id = "r3" + tag, TableName = "TbHospitalinfo", FieldName = "InHospitalNo", Rule = "union", KeyField = "HospitalId", DelField = "IsDel", TipMsg = "no" + tag },
+                new SysTableRule { Id = "r4" + tag, TableName = "TbHospitalinfo", FieldName = "IN_TIME", Rule = "datetime", TipMsg = "time" + tag }
             };
             ruleService.InsertRange(rules);
             try
@@ -208,6 +209,7 @@ namespace EMR.API.Tests
 
                 // union: another live admission already has the number; the admission itself doesn't count.
                 Assert.Equal("no" + tag, (string)(await send(HttpMethod.Post, "HospitalinfoSave", new { InHospitalNo = "U" + tag }))["msg"]);
+                Assert.Equal("time" + tag, (string)(await send(HttpMethod.Post, "HospitalinfoSave", new { InTime = "2024-13-40" }))["msg"]);
                 var own = hospitalinfoService.getById(hospitalId);
                 Assert.Equal("000000", (string)(await send(HttpMethod.Put, "HospitalinfoUpdate", own))["resultCode"]);
             }
