@@ -229,10 +229,10 @@ namespace EMR.API.Tests
             Assert.Equal("999998", (string)(await send(HttpMethod.Post, "GetHospitalinfoList", body, viewOnly))["resultCode"]);
             Assert.Equal("000000", (string)(await send(HttpMethod.Post, "GetHospitalinfoList", body))["resultCode"]);
 
-            // LoggerMiddleware writes the signed-in call to SYS_OPERATE_LOG (in the background).
+            // LoggerMiddleware writes both signed-in calls (refused, answered) to SYS_OPERATE_LOG in the background: wait for both.
             var logs = new SysOperateLogService("DbConfig");
             List<SysOperateLog> written = null;
-            for (int i = 0; i < 50 && (written == null || written.Count == 0); i++)
+            for (int i = 0; i < 50 && (written == null || written.Count < 2); i++)
             {
                 Thread.Sleep(100);
                 written = logs.GetList(l => l.UserId == userId && l.Action == "GetHospitalinfoList" && l.RequestBody.Contains(tag));
