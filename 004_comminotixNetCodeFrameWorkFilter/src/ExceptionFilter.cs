@@ -1,3 +1,6 @@
+using com.minotix.NetCode.FrameWork.Log;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Filters;
 using System;
 
@@ -9,6 +12,8 @@ namespace com.minotix.NetCode.FrameWork.Filter
         {
             if (filterContext.ExceptionHandled == false)
             {
+                ysLoger.Error(filterContext.Exception.Message);
+                filterContext.Result = new StatusCodeResult(StatusCodes.Status500InternalServerError);
                 filterContext.ExceptionHandled = true;
             }
         }

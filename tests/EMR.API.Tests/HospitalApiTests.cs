@@ -177,6 +177,10 @@ namespace EMR.API.Tests
             Assert.Equal("r1", scored.RaterId);
             Assert.NotNull(scored.RaterTime);
 
+            // A record that isn't there makes the action throw: the caller gets an error status.
+            var missing = await client.PutAsync("/webapi/Hospital/UpdateHospitalDrughistoryScore", new StringContent("{\"HospitalDrughistoryId\":\"none" + tag + "\"}", Encoding.UTF8, "application/json"));
+            Assert.Equal(500, (int)missing.StatusCode);
+
             // Another user's record can't be edited or deleted.
             var other = clientWith(SignIn.createSession(new SysUser { UserId = "x" + tag, UserName = "X" }, SignIn.allActions()));
             Assert.Equal("000002", (string)(await send(HttpMethod.Put, "UpdateHospitalDrughistory", new { HospitalDrughistoryId = ids[1], HospitalId = hospitalId }, other))["resultCode"]);
