@@ -48,7 +48,7 @@ namespace com.minotix.NetCode.FrameWork.Filter
                         log.ResposeBody = responseBody;
                         context.Request.Body.Position = 0;
                         var requestReader = new StreamReader(context.Request.Body);
-                        string requestBody = requestReader.ReadToEnd();
+                        string requestBody = await requestReader.ReadToEndAsync();
                         log.RequestBody = requestBody;
                         log.OperateId= System.Guid.NewGuid().ToString("N");
                         if (!string.IsNullOrEmpty(log.UserName))
@@ -66,6 +66,7 @@ namespace com.minotix.NetCode.FrameWork.Filter
             catch (Exception ex)
             {
                 ysLoger.Error(ex.Message);
+                throw;
             }
             finally
             {
