@@ -103,6 +103,8 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
 
             foreach (var item in db.DbMaintenance.GetTableInfoList(true))
             {
+                if (!string.IsNullOrEmpty(tableName) && !item.Name.Equals(tableName, StringComparison.OrdinalIgnoreCase))
+                    continue;
                 // Tables whose names contain "ZIP" get no generated files, mappings or menus.
                 if (item.Name.Contains("ZIP")) //忽略系统生成的压缩表
                     continue;
@@ -346,7 +348,7 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                         });
                         // The parent and all its children are submitted together in one range
                         // insert.
-                        service.insertRangeAsync(insertsList);
+                        service.insertRangeAsync(insertsList).GetAwaiter().GetResult();
                     }
                 }
 
@@ -363,7 +365,7 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                         Name = entityName + "Add",
                         Val = addform_json
                     };
-                    sysTplService.InsertAsync(tpl_add_insert);
+                    sysTplService.InsertAsync(tpl_add_insert).GetAwaiter().GetResult();
                 }
                 if (sysTplService.getById(entityName + "Update") == null)
                 {
@@ -372,13 +374,15 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                         Name = entityName + "Update",
                         Val = updateform_json
                     };
-                    sysTplService.InsertAsync(tpl_update_insert);
+                    sysTplService.InsertAsync(tpl_update_insert).GetAwaiter().GetResult();
                 }
             }
 
             //多结果集
             foreach (var item in db.DbMaintenance.GetViewInfoList(true))
             {
+                if (!string.IsNullOrEmpty(tableName) && !item.Name.Equals(tableName, StringComparison.OrdinalIgnoreCase))
+                    continue;
                 Console.WriteLine(item.Name);
                 addform = new List<object>(); //清空数据
                 updateform = new List<object>(); //清空数据
@@ -573,7 +577,7 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                                 IsRule = IsRule
                             });
                         });
-                        service.insertRangeAsync(insertsList);
+                        service.insertRangeAsync(insertsList).GetAwaiter().GetResult();
                     }
                 }
                 //处理数据表前台默认字段处理
@@ -587,7 +591,7 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                         Name = entityName + "Add",
                         Val = addform_json
                     };
-                    sysTplService.InsertAsync(tpl_add_insert);
+                    sysTplService.InsertAsync(tpl_add_insert).GetAwaiter().GetResult();
                 }
                 if (sysTplService.getById(entityName + "Update") == null)
                 {
@@ -596,7 +600,7 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                         Name = entityName + "Update",
                         Val = updateform_json
                     };
-                    sysTplService.InsertAsync(tpl_update_insert);
+                    sysTplService.InsertAsync(tpl_update_insert).GetAwaiter().GetResult();
                 }
             }
 
@@ -626,7 +630,7 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                     RoleName = "超级管理员",
                     CreateTime=DateTime.Now
                 };
-                 new SysRoleService().InsertAsync(suAdmin);
+                 new SysRoleService().InsertAsync(suAdmin).GetAwaiter().GetResult();
             }
             return ret;
         }
@@ -649,6 +653,8 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                 // starts clean with no manual reset.
                 foreach (var item in db.DbMaintenance.GetTableInfoList(true))
                 {
+                    if (!string.IsNullOrEmpty(tableName) && !item.Name.Equals(tableName, StringComparison.OrdinalIgnoreCase))
+                        continue;
                     if (item.Name.Contains("ZIP")) //忽略系统生成的压缩表
                         continue;
                     Console.WriteLine(item.Name);
@@ -771,7 +777,8 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                 //多结果集
                 foreach (var item in db.DbMaintenance.GetViewInfoList(true))
                 {
-
+                    if (!string.IsNullOrEmpty(tableName) && !item.Name.Equals(tableName, StringComparison.OrdinalIgnoreCase))
+                        continue;
                     Console.WriteLine(item.Name);
                     List<object> addform = new List<object>();
                     List<object> updateform = new List<object>();
@@ -904,7 +911,7 @@ namespace com.minotix.NetCode.FrameWork.GeneralCoder
                         RoleName = "超级管理员",
                         CreateTime=DateTime.Now
                     };
-                    new SysRoleService().InsertAsync(suAdmin);
+                    new SysRoleService().InsertAsync(suAdmin).GetAwaiter().GetResult();
                 }
             }
             catch (Exception e)

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using com.minotix.NetCode.FrameWork.Db.SqlSugar;
 using com.minotix.NetCode.FrameWork.GeneralCoder;
 
@@ -12,17 +11,4 @@ DbHelper.getInstance().Ado.ExecuteCommand(File.ReadAllText(Path.Combine(AppConte
 CodeHelper.createModel(output, "com.minotix.NetCode.Model.Entity", "com.minotix.NetCode.Service",
     "com.minotix.NetCode.EMR.API.Controllers", isAddMune: true);
 
-// createModel starts the SYS_MUNE / SYS_TPL inserts (insertRangeAsync, InsertAsync) without awaiting them:
-// let the thread pool finish them before the process ends.
-while (ThreadPool.PendingWorkItemCount > 0 || busyThreads() > 0)
-{
-    Thread.Sleep(100);
-}
 Console.WriteLine("generated into " + output);
-
-static int busyThreads()
-{
-    ThreadPool.GetMaxThreads(out var max, out _);
-    ThreadPool.GetAvailableThreads(out var available, out _);
-    return max - available;
-}

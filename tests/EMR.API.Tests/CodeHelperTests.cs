@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using System.Threading;
+using System.Linq;
 using com.minotix.NetCode.FrameWork.Db.SqlSugar;
 using com.minotix.NetCode.FrameWork.GeneralCoder;
 using com.minotix.NetCode.FrameWork.SysService;
@@ -46,27 +46,21 @@ namespace EMR.API.Tests
                 Assert.Contains("[SugarColumn(ColumnName=\"ITEM_ID\", IsPrimaryKey = true)]", File.ReadAllText(Path.Combine(path, "CgItem.cs")));
                 Assert.Contains("public decimal? Price", File.ReadAllText(Path.Combine(path, "CgItem.cs")));
 
-                // The menu and form rows are written with unawaited async inserts.
                 var menus = new SysMuneService();
-                waitFor(() => menus.Count(m => m.MuneCode == "cgitem") == 11 && menus.Count(m => m.MuneCode == "cgnote") == 11 && menus.Count(m => m.MuneCode == "cgitemview") == 10);
+                Assert.Equal(new[] { 11, 11, 10 }, new[] { "cgitem", "cgnote", "cgitemview" }.Select(code => menus.Count(m => m.MuneCode == code)));
                 var forms = new SysTplService();
-                waitFor(() => forms.getById("CgItemAdd") != null);
                 Assert.Matches("^\\[\\{.*\"field\":\"itemName\".*\\}\\]$", forms.getById("CgItemAdd").Val);
                 Assert.DoesNotContain("null", forms.getById("CgItemAdd").Val);
+
+                // With a table name, only that table's files are written.
+                Assert.True(CodeHelper.createModel(path + "-note", "com.minotix.NetCode.Model.Entity", "com.minotix.NetCode.Service", "com.minotix.NetCode.EMR.API.Controllers", tableName: "CG_NOTE"));
+                Assert.Equal(new[] { "CgNoteService.cs", "ICgNoteService.cs" }, Directory.GetFiles(Path.Combine(path + "-note", "Service")).Select(Path.GetFileName).OrderBy(f => f));
             }
             finally
             {
                 if (Directory.Exists(path)) Directory.Delete(path, true);
+                if (Directory.Exists(path + "-note")) Directory.Delete(path + "-note", true);
             }
-        }
-
-        private static void waitFor(Func<bool> done)
-        {
-            for (var i = 0; i < 1200 && !done(); i++)
-            {
-                Thread.Sleep(100);
-            }
-            Assert.True(done());
         }
     }
 }
