@@ -13,7 +13,7 @@ namespace com.minotix.NetCode.FrameWork.Service
 {
     /// <summary>
     /// Service for EditorDocType records. It also builds the indented drop-down of types and caches
-    /// that list under key + "tree".
+    /// that list under key + "tree" + curId.
     /// </summary>
     public class EditorDocTypeService : BaseRepository<EditorDocType>, IEditorDocTypeService, IServiceBase<EditorDocType>
     {
@@ -38,13 +38,14 @@ namespace com.minotix.NetCode.FrameWork.Service
         public List<Dictionary<string, string>> getlistDropDownOptions(EditorDocType editorDocType, List<Dictionary<string, string>> list, String space, String curId)
         {
             
-            // Top-level call. On a cache hit the stored list is returned as it is, and space and
-            // curId are not applied to it.
+            // Top-level call. The cache entry is kept per curId. On a cache hit the stored list is
+            // returned as it is, and space is not applied to it.
             if (editorDocType == null)
             {
-                if (RedisHelper.getInstance().KeyExists(key + "tree"))
+                string treeKey = key + "tree" + curId;
+                if (RedisHelper.getInstance().KeyExists(treeKey))
                 {
-                    return RedisHelper.getInstance().GetStringKey<List<Dictionary<string, string>>>(key + "tree");
+                    return RedisHelper.getInstance().GetStringKey<List<Dictionary<string, string>>>(treeKey);
                 }
                 else
                 {
@@ -80,7 +81,7 @@ namespace com.minotix.NetCode.FrameWork.Service
                         }
                     });
                     // Stored with no expiry argument. It stays until clearCache removes it.
-                    RedisHelper.getInstance().SetStringKey(key + "tree", returnList);
+                    RedisHelper.getInstance().SetStringKey(treeKey, returnList);
                     return returnList;
                 }
             }

@@ -161,6 +161,10 @@ namespace EMR.API.Tests
 
             var options = service.getlistDropDownOptions(null, null, "", t + "x");
             Assert.Equal(new[] { t + "a", "    " + t + "b" }, Labels(options, t + "a", t + "b", t + "t", t + "s", t + "x"));
+
+            // Another type being edited gets its own list, not the one cached for the first.
+            options = service.getlistDropDownOptions(null, null, "", t + "b");
+            Assert.Equal(new[] { t + "a", "    " + t + "x" }, Labels(options, t + "a", t + "b", t + "t", t + "s", t + "x"));
         }
 
         [Fact]
