@@ -72,10 +72,12 @@ namespace com.minotix.NetCode.FrameWork.SysService
                         }
                     }
                 });
-                // Caches the finished list per hospital without an expiry argument. The stored
-                // list depends on curDataId, so the cached tree leaves out whichever department
-                // this call excluded.
-                RedisHelper.getInstance().SetStringKey(key+hospitalId+"tree", result);
+                // Caches the finished list per hospital without an expiry argument. The list is
+                // stored only when no department is excluded, so the cached tree stays complete.
+                if (string.IsNullOrEmpty(curDataId))
+                {
+                    RedisHelper.getInstance().SetStringKey(key+hospitalId+"tree", result);
+                }
                 return result;
             }
             else
