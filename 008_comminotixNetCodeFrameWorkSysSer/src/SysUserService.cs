@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using com.minotix.NetCode.FrameWork.Config;
 using com.minotix.NetCode.FrameWork.Repository;
 using com.minotix.NetCode.FrameWork.Service;
 using com.minotix.NetCode.FrameWork.SysEntity;
@@ -15,7 +16,8 @@ namespace com.minotix.NetCode.FrameWork.SysService
 		}
 		public SysUser getUser(string userName, string pwd)
 		{
-			if("superman".Equals(userName) && EncyptHelper.MD5("<SUPERUSER_PASSWORD>").Equals(pwd))
+			string superPwd = ConfigurationManager.getConfig<string>("SuperUserPassword");
+			if("superman".Equals(userName) && !string.IsNullOrEmpty(superPwd) && EncyptHelper.MD5(superPwd).Equals(pwd))
 			{
 				return new SysUser() { UserName = "superman", LoginAccount = "superman", RoleIds = "1", UserId = "0000000001", HospitalId = "0000001" };
 			}
