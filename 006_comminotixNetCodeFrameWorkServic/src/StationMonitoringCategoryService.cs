@@ -75,10 +75,12 @@ namespace com.minotix.NetCode.FrameWork.Service
                         }
                     }
                 });
-                // The tree is stored after the full walk, so the cached list is always complete.
-                // Because curDataId filters the list, the stored copy holds the options of the
-                // most recent call.
-                RedisHelper.getInstance().SetStringKey(key+"tree",result);
+                // The tree is stored after the full walk, and only when no category is excluded,
+                // so the cached list is always complete.
+                if (string.IsNullOrEmpty(curDataId))
+                {
+                    RedisHelper.getInstance().SetStringKey(key+"tree",result);
+                }
                 return result;
             }
             else

@@ -68,9 +68,12 @@ namespace com.minotix.NetCode.FrameWork.SysService
           }
         });
 
-        // Only the top-level call writes the cache, and it writes the list filtered by this call's
-        // curId, so the cached tree depends on which id was excluded.
-        RedisHelper.getInstance().SetStringKey(key + "tree", result);
+        // Only the top-level call writes the cache, and only when no id is excluded, so the cached
+        // tree stays complete.
+        if (string.IsNullOrEmpty(curId))
+        {
+          RedisHelper.getInstance().SetStringKey(key + "tree", result);
+        }
         return result;
       }
       else

@@ -76,10 +76,14 @@ namespace com.minotix.NetCode.FrameWork.SysService
                 });
 
                 //将树形菜单存入Redis
-                RedisHelper.getInstance().SetStringKey<List<Dictionary<string, string>>>(key + "tree", result);
+                if (string.IsNullOrEmpty(curDataId))
+                {
+                    RedisHelper.getInstance().SetStringKey<List<Dictionary<string, string>>>(key + "tree", result);
+                }
 
-                // The tree is written to Redis on every top-level call here but never read from it
-                // in this method, so each call rebuilds it from the database.
+                // The tree is written to Redis only when no hospital is excluded, so the cached
+                // tree stays complete. It is never read in this method, so each call rebuilds it
+                // from the database.
                 return result;
             }
             else
