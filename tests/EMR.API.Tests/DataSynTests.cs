@@ -8,7 +8,7 @@ using Xunit;
 namespace EMR.API.Tests
 {
     /// <summary>
-    /// The data-sync SQL builders of 007 DataSynEntity and EnumExtension.GetEnumText.
+    /// The data-sync SQL builders of DataSynEntity and EnumExtension.GetEnumText.
     /// </summary>
     public class DataSynTests
     {
