@@ -94,8 +94,7 @@ namespace com.minotix.NetCode.FrameWork.Service
             {
                 // The base method gets the page object too, so the caller's PageModel is passed
                 // through unchanged.
-                var reuslt = this.GetPageList(conModels, page, orderExpress, order);
-                return reuslt;
+                return this.GetPageList(conModels, page, orderExpress, order);
             }
 
          /// <summary>
@@ -113,8 +112,7 @@ namespace com.minotix.NetCode.FrameWork.Service
          {
              // Same paging as getPageList, but the filter is a typed lambda rather than a list of
              // condition models.
-             var reuslt = this.GetPageList(expression, page, orderExpress, order);
-             return reuslt;
+             return this.GetPageList(expression, page, orderExpress, order);
          }
 
          /// <summary>
@@ -130,8 +128,7 @@ namespace com.minotix.NetCode.FrameWork.Service
                     , Expression<Func<StationCareLevel, object>> orderExpress = null
                     , OrderByType order = OrderByType.Asc)
             {
-                var reuslt = this.GetPageListAsync(conModels, page, orderExpress, order);
-                return reuslt;
+                return this.GetPageListAsync(conModels, page, orderExpress, order);
             }
 
 
@@ -148,8 +145,7 @@ namespace com.minotix.NetCode.FrameWork.Service
                    , Expression<Func<StationCareLevel, object>> orderExpress = null
                    , OrderByType order = OrderByType.Asc)
        {
-           var reuslt = this.GetPageListAsync(expression, page, orderExpress, order);
-           return reuslt;
+           return this.GetPageListAsync(expression, page, orderExpress, order);
        }
         #endregion
         #region 增删改

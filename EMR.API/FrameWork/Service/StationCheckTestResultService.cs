@@ -82,8 +82,7 @@ namespace com.minotix.NetCode.FrameWork.Service
             {
                 // The base method gets the page object too, so the caller's PageModel is passed
                 // through unchanged.
-                var reuslt = this.GetPageList(conModels, page, orderExpress, order);
-                return reuslt;
+                return this.GetPageList(conModels, page, orderExpress, order);
             }
 
          /// <summary>
@@ -101,8 +100,7 @@ namespace com.minotix.NetCode.FrameWork.Service
          {
              // Same paging as getPageList, but the filter is a typed lambda rather than a list of
              // condition models.
-             var reuslt = this.GetPageList(expression, page, orderExpress, order);
-             return reuslt;
+             return this.GetPageList(expression, page, orderExpress, order);
          }
 
          /// <summary>
@@ -118,8 +116,7 @@ namespace com.minotix.NetCode.FrameWork.Service
                     , Expression<Func<StationCheckTestResult, object>> orderExpress = null
                     , OrderByType order = OrderByType.Asc)
             {
-                var reuslt = this.GetPageListAsync(conModels, page, orderExpress, order);
-                return reuslt;
+                return this.GetPageListAsync(conModels, page, orderExpress, order);
             }
 
 
@@ -136,8 +133,7 @@ namespace com.minotix.NetCode.FrameWork.Service
                    , Expression<Func<StationCheckTestResult, object>> orderExpress = null
                    , OrderByType order = OrderByType.Asc)
        {
-           var reuslt = this.GetPageListAsync(expression, page, orderExpress, order);
-           return reuslt;
+           return this.GetPageListAsync(expression, page, orderExpress, order);
        }
         #endregion
         #region 增删改
