@@ -323,8 +323,7 @@ namespace com.minotix.NetCode.FrameWork.Service
         /// <returns>bool：true成功，false失败</returns>
         public bool deleteById(string id)
         {
-            // The cast to object selects the base overload that takes a primary key value.
-            return DeleteById((object)id);
+            return DeleteById(id);
         }
 
         /// <summary>

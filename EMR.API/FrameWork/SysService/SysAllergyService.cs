@@ -37,7 +37,7 @@ namespace com.minotix.NetCode.FrameWork.SysService
       if (sysAllergy == null)
       {
         // Only rows with IsCate equal to 1 take part, and "0" is the parent id of the top level.
-        List<SysAllergy> tree = getTree(m => m.IsCate == (decimal)1, m => m.Children, m => m.ParentId, "0");
+        List<SysAllergy> tree = getTree(m => m.IsCate == 1, m => m.Children, m => m.ParentId, "0");
 
         List<Dictionary<string, string>> result = new List<Dictionary<string, string>>();
 
