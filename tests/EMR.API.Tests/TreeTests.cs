@@ -157,7 +157,6 @@ namespace EMR.API.Tests
                 new EditorDocType { TypeId = t + "s", TypeName = t + "s", ParentId = t + "a", IsTpl = 0, Status = 1 },
                 new EditorDocType { TypeId = t + "x", TypeName = t + "x", ParentId = t + "a", IsTpl = 0, Status = 0 }
             });
-            RedisHelper.getInstance().ClearKeys("EditorDocTypetree");
 
             var options = service.getlistDropDownOptions(null, null, "", t + "x");
             Assert.Equal(new[] { t + "a", "    " + t + "b" }, Labels(options, t + "a", t + "b", t + "t", t + "s", t + "x"));
