@@ -102,6 +102,7 @@ namespace com.minotix.NetCode.EMR.API.Controllers
             {
                 case "0": expressionable = expressionable.And((h, p) => p.AdministrativeGenderCode == "0"); break;
                 case "1": expressionable = expressionable.And((h, p) => p.AdministrativeGenderCode == "1"); break;
+                case "2": expressionable = expressionable.And((h, p) => p.AdministrativeGenderCode == "2"); break;
                 case "9": expressionable = expressionable.And((h, p) => p.AdministrativeGenderCode == "9"); break;
                 default:
                     break;
@@ -477,8 +478,8 @@ namespace com.minotix.NetCode.EMR.API.Controllers
             var returnEntity = new ResponeMsg();
 
             string efficacyScore = paramters.EfficacyScore;  //评价等级
-            string rater = paramters.Rater;  //评价人
-            string raterId = paramters.RaterId;  //评价人ID
+            string rater = Common.getCurUserName(this.HttpContext);  //评价人
+            string raterId = Common.getCurUserId(this.HttpContext);  //评价人ID
             string hospitalDrughistoryId = paramters.HospitalDrughistoryId; //医院指定用药主键
 
 

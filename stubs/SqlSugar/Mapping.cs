@@ -78,6 +78,10 @@ namespace SqlSugar
 
         public ColumnMap RequireKey() =>
             Key ?? throw new InvalidOperationException($"{Table}: the entity has no [SugarColumn(IsPrimaryKey = true)] property.");
+
+        /// <summary>"K1 = @p0 AND K2 = @p1": every key column with the row's value (a composite key has several).</summary>
+        public string WhereKeys(object row, ParamBag bag) =>
+            string.Join(" AND ", Columns.Where(x => x.IsKey).Select(x => $"{Sql.Quote(x.Column)} = {bag.Add(x.Property.GetValue(row))}"));
     }
 
     /// <summary>Conversions between CLR values and SQLite values.</summary>

@@ -228,7 +228,7 @@ namespace SqlSugar
         public long ExecuteReturnBigIdentity() => Run().lastId;
     }
 
-    /// <summary>By object: UPDATE all non-key columns WHERE key = value. Else SetColumns + Where.</summary>
+    /// <summary>By object: UPDATE all non-key columns WHERE every key = value. Else SetColumns + Where.</summary>
     internal sealed class Updateable<T> : IUpdateable<T>
     {
         readonly SqlSugarClient db;
@@ -264,7 +264,7 @@ namespace SqlSugar
                 if (wheres.Count > 0) sql += " WHERE " + string.Join(" AND ", wheres.Select(w => "(" + w + ")"));
                 return db.Execute(sql, bag);
             }
-            var key = info.RequireKey();
+            info.RequireKey();
             var cols = info.Columns.Where(x => !x.IsKey && !x.IsIdentity).ToList();
             if (cols.Count == 0) return 0;
             return db.InTransaction((c, tx) =>
@@ -274,7 +274,7 @@ namespace SqlSugar
                 {
                     var b = new ParamBag();
                     var set = string.Join(", ", cols.Select(x => $"{Sql.Quote(x.Column)} = {b.Add(x.Property.GetValue(row))}"));
-                    var sql = $"UPDATE {Sql.Quote(info.Table)} SET {set} WHERE {Sql.Quote(key.Column)} = {b.Add(key.Property.GetValue(row))}";
+                    var sql = $"UPDATE {Sql.Quote(info.Table)} SET {set} WHERE {info.WhereKeys(row, b)}";
                     using (var cmd = SqlSugarClient.Command(c, sql, b, tx)) count += cmd.ExecuteNonQuery();
                 }
                 return count;
@@ -300,8 +300,9 @@ namespace SqlSugar
 
         public IDeleteable<T> Where(T deleteObj)
         {
-            var key = EntityInfo.Of(typeof(T)).RequireKey();
-            wheres.Add(deleteObj == null ? "1=0" : $"{Sql.Quote(key.Column)} = {bag.Add(key.Property.GetValue(deleteObj))}");
+            var info = EntityInfo.Of(typeof(T));
+            info.RequireKey();
+            wheres.Add(deleteObj == null ? "1=0" : info.WhereKeys(deleteObj, bag));
             return this;
         }
 

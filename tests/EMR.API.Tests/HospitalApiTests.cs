@@ -90,6 +90,8 @@ namespace EMR.API.Tests
 
             page = await send(HttpMethod.Post, "GetHospitalinfoList", new { Content = tag, IsDrughistory = "1", Name = "nn" + tag.Substring(0, 3) });
             Assert.Equal(new[] { "Ann" + tag }, page["result"].Select(r => (string)r["name"]));
+            // All three are men ("1"): the women's code "2" finds none of them.
+            Assert.Empty((await send(HttpMethod.Post, "GetHospitalinfoList", new { Content = tag, Sex = "2" }))["result"]);
 
             // depttype "1": only the departments in the user's CareDepartmentIds.
             page = await send(HttpMethod.Post, "GetHospitalinfoList", new { Content = tag, depttype = "1", orderexpress = "patientid" });
@@ -174,7 +176,9 @@ namespace EMR.API.Tests
             await send(HttpMethod.Put, "UpdateHospitalDrughistoryScore", new { EfficacyScore = "A", Rater = "Dr", RaterId = "r1", HospitalDrughistoryId = ids[1] });
             var scored = drughistoryService.getById(ids[1]);
             Assert.Equal("A", scored.EfficacyScore);
-            Assert.Equal("r1", scored.RaterId);
+            // The rater is the signed-in user, whoever the request names.
+            Assert.Equal(userId, scored.RaterId);
+            Assert.Equal("N" + tag, scored.Rater);
             Assert.NotNull(scored.RaterTime);
 
             // A record that isn't there makes the action throw: the caller gets an error status.

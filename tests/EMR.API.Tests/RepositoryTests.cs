@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using com.minotix.NetCode.FrameWork.Cache;
+using com.minotix.NetCode.FrameWork.Entity;
+using com.minotix.NetCode.FrameWork.Repository;
 using com.minotix.NetCode.Model.Entity;
 using com.minotix.NetCode.Service;
 using SqlSugar;
@@ -57,6 +59,19 @@ namespace EMR.API.Tests
             Assert.Null(service.getById(ids[0]));
             Assert.Null(service.getCacheById(ids[0]));
             Assert.False(RedisHelper.getInstance().KeyExists("TbPatientinfo" + ids[0]));
+        }
+
+        [Fact]
+        public void EachStoredVersionOfADocumentIsItsOwnRow()
+        {
+            var history = new BaseRepository<StationPatientDocListHis>("DbConfig");
+            var id = Guid.NewGuid().ToString("N");
+            Assert.True(history.Insert(new StationPatientDocListHis { PatientDocListId = id, PatientDocListVersion = "1", Html = "one" }));
+            Assert.True(history.Insert(new StationPatientDocListHis { PatientDocListId = id, PatientDocListVersion = "2", Html = "two" }));
+
+            Assert.True(history.Update(new StationPatientDocListHis { PatientDocListId = id, PatientDocListVersion = "2", Html = "two'" }));
+            Assert.True(history.Delete(new StationPatientDocListHis { PatientDocListId = id, PatientDocListVersion = "1" }));
+            Assert.Equal(new[] { "two'" }, history.GetList(h => h.PatientDocListId == id).ConvertAll(h => h.Html));
         }
     }
 }

@@ -7,11 +7,8 @@ namespace com.minotix.NetCode.FrameWork.Entity
 	/// <summary>
 	/// Maps STATION_PATIENT_DOC_LIST_HIS, the table for earlier versions of documents. Its
 	/// properties and column names match StationPatientDocList one for one. A column added to one
-	/// class and not the other leaves the two tables out of step. In this mapping
-	/// PATIENT_DOC_LIST_ID is the only key; PATIENT_DOC_LIST_VERSION is not part of it. Any
-	/// SqlSugar update or delete done by entity key therefore matches every stored row that shares
-	/// that document ID, whatever its version. Keep that in mind before storing several versions of
-	/// one document here.
+	/// class and not the other leaves the two tables out of step. The key is PATIENT_DOC_LIST_ID
+	/// with PATIENT_DOC_LIST_VERSION, so each stored version of a document is a row of its own.
 	/// </summary>
 	[SugarTable("STATION_PATIENT_DOC_LIST_HIS", TableDescription = "")]
 	public class StationPatientDocListHis
@@ -52,7 +49,7 @@ namespace com.minotix.NetCode.FrameWork.Entity
 		/// Describe： 文书版本        /// Default:               
 		/// Nullable:True           
 		/// </summary>		
-		[SugarColumn(ColumnName = "PATIENT_DOC_LIST_VERSION", ColumnDescription = " 文书版本", IsNullable = true)]
+		[SugarColumn(IsPrimaryKey = true, ColumnName = "PATIENT_DOC_LIST_VERSION", ColumnDescription = " 文书版本", IsNullable = true)]
 		[DefaultValue(" 文书版本")]
 		public string PatientDocListVersion { get; set; }
 		/// <summary>
